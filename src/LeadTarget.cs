@@ -1,0 +1,9 @@
+/*
+ * One target of a collection session. AppSession holds them in its Targets list.
+ */
+namespace Obsalin
+{
+    public class LeadTarget
+    {
+    }
+}
